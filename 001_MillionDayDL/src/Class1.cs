@@ -1,0 +1,9 @@
+namespace MillionDayDL
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class Class1
+    {
+    }
+}
