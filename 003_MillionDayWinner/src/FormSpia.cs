@@ -250,7 +250,7 @@ namespace MillionDayWinner
                 {
                     Estrazione estrazioneSucc = _archivio.LeggiEstrazione(estrazioneSpia.IndiceEstrazione + j);
                     // These are all subsets of the drawn numbers of size SelectedIndex + 2.
-                    List<Numeri> combinazioni = Utilities.GetCombinazioniInt(estrazioneSucc.Estratti, comboBoxTipoRicerca.SelectedIndex + 2);
+                    List<Numeri> combinazioni = MillionDayDL.Utilities.GetCombinazioniInt(estrazioneSucc.Estratti, comboBoxTipoRicerca.SelectedIndex + 2);
                     foreach (Numeri combinazione in combinazioni)
                     {
                         if (estrazioneSucc.Estratti.Contains(combinazione))

@@ -15,6 +15,8 @@ namespace MillionDayWinner
         {
             // Throws InvalidCastException if attached to a control that is not a GroupBox.
             GroupBox box = (GroupBox)sender;
+            // Clears what the group box painted, its border included.
+            p.Graphics.Clear(box.BackColor);
             // Caption drawn black at the top-left corner, in the box's own font.
             p.Graphics.DrawString(box.Text, box.Font, System.Drawing.Brushes.Black, 0, 0);
         }
