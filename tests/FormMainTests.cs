@@ -11,24 +11,27 @@ namespace MillionDay.Tests
     {
         static readonly DateTime PrimaData = new DateTime(2026, 2, 1);
 
+        static readonly string[] Righe2030 = {
+            Supporto.Riga(PrimaData.AddDays(2), 1, 2, 3, 4, 5),
+            Supporto.Riga(PrimaData, 6, 7, 8, 9, 10),
+            Supporto.Riga(PrimaData.AddDays(1), 11, 12, 13, 14, 15) };
+        static readonly string[] Righe1300 = {
+            Supporto.Riga(PrimaData, 21, 22, 23, 24, 25),
+            Supporto.Riga(PrimaData.AddDays(1), 26, 27, 28, 29, 30) };
+
         /// <summary>
-        /// Points LocalApplicationData at a new folder, writes the archive files asked for there,
-        /// and runs Program's Startup.
+        /// Points LocalApplicationData at a new folder, writes there the archive files that have
+        /// lines, and runs Program's Startup.
         /// </summary>
-        static void Avvia(bool archivio2030, bool archivio1300)
+        static void Avvia(string[] righe2030, string[] righe1300)
         {
             string cartella = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(cartella, "MillionDayWinner20"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", cartella);
-            if (archivio2030)
-                File.WriteAllLines(Path.Combine(cartella, "MillionDayWinner20", "archivio_million_day.txt"), new[] {
-                    Supporto.Riga(PrimaData.AddDays(2), 1, 2, 3, 4, 5),
-                    Supporto.Riga(PrimaData, 6, 7, 8, 9, 10),
-                    Supporto.Riga(PrimaData.AddDays(1), 11, 12, 13, 14, 15) });
-            if (archivio1300)
-                File.WriteAllLines(Path.Combine(cartella, "MillionDayWinner20", "archivio_million_day1300.txt"), new[] {
-                    Supporto.Riga(PrimaData, 21, 22, 23, 24, 25),
-                    Supporto.Riga(PrimaData.AddDays(1), 26, 27, 28, 29, 30) });
+            if (righe2030 != null)
+                File.WriteAllLines(Path.Combine(cartella, "MillionDayWinner20", "archivio_million_day.txt"), righe2030);
+            if (righe1300 != null)
+                File.WriteAllLines(Path.Combine(cartella, "MillionDayWinner20", "archivio_million_day1300.txt"), righe1300);
             typeof(FormMain).Assembly.GetType("MillionDayWinner.Program").GetMethod("Startup", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
         }
 
@@ -44,7 +47,7 @@ namespace MillionDay.Tests
         [Fact]
         public void StartupThenFormMainLoadsBothArchivesAndSpiaOpensFormSpia()
         {
-            Avvia(true, true);
+            Avvia(Righe2030, Righe1300);
             Assert.False(Statiche.licenziato);
             using (FormMain form = new FormMain())
             {
@@ -70,17 +73,27 @@ namespace MillionDay.Tests
         }
 
         [Fact]
-        public void AMissingArchiveIsReportedAndTheOtherStillLoads()
+        public void AMissingOrMalformedArchiveIsReportedAndLeftEmptyWhileTheOtherLoads()
         {
-            Avvia(false, true);
+            Avvia(null, Righe1300);
             using (FormMain form = new FormMain())
             {
                 ToolStripStatusLabel stato = Apri(form);
 
-                Assert.StartsWith("Archivio 20:30 non caricato (" + Statiche.DBFileName2030 + "): ", stato.Text);
+                Assert.StartsWith("Archivio 20:30: archivio_million_day.txt non caricato (", stato.Text);
                 Assert.EndsWith(" - Archivio 13:00: 2 estrazioni", stato.Text);
                 Assert.Empty(Statiche.archivio2030.Estrazioni);
                 Assert.Equal(2, Statiche.archivio1300.Estrazioni.Count);
+            }
+
+            Avvia(Righe2030, new[] { Righe1300[0], "02/02/2026;26;27" });
+            using (FormMain form = new FormMain())
+            {
+                ToolStripStatusLabel stato = Apri(form);
+
+                Assert.StartsWith("Archivio 20:30: 3 estrazioni - Archivio 13:00: archivio_million_day1300.txt non caricato (", stato.Text);
+                Assert.Equal(3, Statiche.archivio2030.Estrazioni.Count);
+                Assert.Empty(Statiche.archivio1300.Estrazioni);
             }
         }
     }

@@ -53,7 +53,7 @@ namespace MillionDayWinner
             this.toolStripStatusLabelLicenza});
             this.statusStrip1.Location = new System.Drawing.Point(0, 98);
             this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new System.Drawing.Size(640, 22);
+            this.statusStrip1.Size = new System.Drawing.Size(800, 22);
             this.statusStrip1.TabIndex = 1;
             this.statusStrip1.Text = "statusStrip1";
             // 
@@ -74,7 +74,7 @@ namespace MillionDayWinner
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightGreen;
-            this.ClientSize = new System.Drawing.Size(640, 120);
+            this.ClientSize = new System.Drawing.Size(800, 120);
             this.Controls.Add(this.groupBoxAnalisi);
             this.Controls.Add(this.statusStrip1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

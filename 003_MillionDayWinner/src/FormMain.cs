@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using MillionDayDL;
 
@@ -36,7 +37,8 @@ namespace MillionDayWinner
             catch (Exception ex)
             {
                 archivio.Estrazioni.Clear();
-                return "Archivio " + nomeArchivio + " non caricato (" + fileName + "): " + ex.Message;
+                string nomeFile = Path.GetFileName(fileName.Replace('\\', Path.DirectorySeparatorChar));
+                return "Archivio " + nomeArchivio + ": " + nomeFile + " non caricato (" + ex.Message + ")";
             }
         }
 
