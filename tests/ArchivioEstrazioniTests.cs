@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using MillionDayDL;
 using Xunit;
@@ -13,7 +14,7 @@ namespace MillionDay.Tests
         static readonly DateTime Giorno5 = new DateTime(2026, 1, 5);
 
         [Fact]
-        public void LoadSortsByDateAndSalvaArchivioWritesWhatLoadReadsBack()
+        public void LoadSortsByDateAndSalvaArchivioWritesWhatLoadReadsBackInAnyCulture()
         {
             string file = Supporto.ScriviArchivio(
                 Supporto.Riga(Giorno5, 1, 2, 3, 4, 5),
@@ -29,12 +30,21 @@ namespace MillionDay.Tests
             Assert.Equal(Giorno3, archivio.LeggiEstrazione(2).DataEstrazione);
             Assert.Equal(2, archivio.LeggiEstrazione(2).IndiceEstrazione);
             Assert.Equal("11;22;33;44;55;", archivio.LeggiEstrazione(2).Estratti.ToString());
-            Assert.Contains("Caricata estrazione del " + Giorno5.ToShortDateString(), messaggi);
+            Assert.Empty(messaggi);
 
             archivio.SalvaArchivio(null);
             Assert.Equal(new[] { "01/01/2026;10;20;30;40;50", "03/01/2026;11;22;33;44;55", "05/01/2026;1;2;3;4;5" }, File.ReadAllLines(file));
             ArchivioEstrazioni riletto = new ArchivioEstrazioni(file);
-            riletto.Load(null);
+            CultureInfo cultura = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                riletto.Load(null);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = cultura;
+            }
             Assert.Equal(Giorno5, riletto.LeggiEstrazione(3).DataEstrazione);
             Assert.Equal("01;02;03;04;05;", riletto.LeggiEstrazione(3).Estratti.ToString());
         }

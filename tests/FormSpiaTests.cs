@@ -112,7 +112,7 @@ namespace MillionDay.Tests
         }
 
         [Fact]
-        public void WrongInputGetsItsMessageAndNothingIsComputed()
+        public void WrongInputGetsItsMessageAndNothingIsComputedNorLeftFromTheLastRun()
         {
             ToolStripButton calcola = Controllo<ToolStripButton>("toolStripButtonCalcola");
             UCSelettoreEstrazione finale = Controllo<UCSelettoreEstrazione>("ucSelettoreEstrazioneFinale");
@@ -133,6 +133,13 @@ namespace MillionDay.Tests
                 "L'ultima estrazione deve avere almeno 5 estrazioni successive" }, messaggi);
             Assert.Empty(Controllo<ListView>("listViewEstrazioneSpie").Items);
             Assert.Empty(Controllo<ListView>("listViewAnalisiCombinazioni").Items);
+            Assert.Empty(Controllo<ListView>("listViewCinquine").Items);
+
+            finale.IndiceEstrazione = 24;
+            Calcola();
+            Assert.NotEmpty(Controllo<ListView>("listViewCinquine").Items);
+            Supporto.Clicca(Supporto.Campo<Label>(spie, "label_1"));
+            Supporto.ChiudiMessaggi(() => calcola.PerformClick());
             Assert.Empty(Controllo<ListView>("listViewCinquine").Items);
         }
 

@@ -36,10 +36,12 @@ namespace MillionDay.Tests
                 Supporto.Campo<Button>(selettore, "buttonReset").PerformClick();
                 Assert.Equal("", selettore.SelectedNumbers);
                 Assert.NotEqual(Color.Red, label12.BackColor);
+                Assert.Equal(4, modifiche);
 
                 Supporto.Campo<Button>(selettore, "buttonAll").PerformClick();
                 Assert.Equal(55, selettore.SelectedNumbersList.Elementi.Count);
                 Assert.Equal(Color.Red, label12.BackColor);
+                Assert.Equal(5, modifiche);
             }
         }
     }

@@ -40,32 +40,38 @@ namespace MillionDayDL
             string line = "";
             int progress = 0;
             int idx = 0;
-            while ((line = file.ReadLine()) != null)
+            try
             {
-                Numeri numeri = new Numeri();
+                while ((line = file.ReadLine()) != null)
+                {
+                    Numeri numeri = new Numeri();
 
-                String[] values = line.Split(';');
-                // Convert.ToDateTime parses with the current culture, so the day/month order
-                // depends on the machine.
-                DateTime dataEstrazione = Convert.ToDateTime(values[0]);
+                    String[] values = line.Split(';');
+                    // Parsed as Italian dates, day first, as SalvaArchivio writes them, whatever
+                    // the machine's culture.
+                    DateTime dataEstrazione = Convert.ToDateTime(values[0], System.Globalization.CultureInfo.GetCultureInfo("it-IT"));
 
-                numeri.Elementi.Add(Convert.ToInt16(values[1]));
-                numeri.Elementi.Add(Convert.ToInt16(values[2]));
-                numeri.Elementi.Add(Convert.ToInt16(values[3]));
-                numeri.Elementi.Add(Convert.ToInt16(values[4]));
-                numeri.Elementi.Add(Convert.ToInt16(values[5]));
+                    numeri.Elementi.Add(Convert.ToInt16(values[1]));
+                    numeri.Elementi.Add(Convert.ToInt16(values[2]));
+                    numeri.Elementi.Add(Convert.ToInt16(values[3]));
+                    numeri.Elementi.Add(Convert.ToInt16(values[4]));
+                    numeri.Elementi.Add(Convert.ToInt16(values[5]));
 
-                idx++;
-                // The index passed here is not kept; OrdinaEstrazioni sets the real one.
-                Estrazione estrazione = new Estrazione(dataEstrazione, 0, numeri);
-                _estrazioni.Add(idx, estrazione);
-                int res;
-                Math.DivRem(progress, 100, out res);
-                if ((res == 0) && (loader != null))
-                    loader("Caricata estrazione del " + dataEstrazione.ToShortDateString());
+                    idx++;
+                    // The index passed here is not kept; OrdinaEstrazioni sets the real one.
+                    Estrazione estrazione = new Estrazione(dataEstrazione, 0, numeri);
+                    _estrazioni.Add(idx, estrazione);
+                    int res;
+                    progress++;
+                    Math.DivRem(progress, 100, out res);
+                    if ((res == 0) && (loader != null))
+                        loader("Caricata estrazione del " + dataEstrazione.ToShortDateString());
+                }
             }
-
-            file.Close();
+            finally
+            {
+                file.Close();
+            }
 
             // Must run after loading so that keys and IndiceEstrazione follow date order, which
             // LeggiEstrazione and FindNearestIdx rely on.

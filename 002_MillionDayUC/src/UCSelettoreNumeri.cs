@@ -107,6 +107,7 @@ namespace MillionDayUC
                 if (ctrl is Label)
                     (ctrl as Label).BackColor = _bckColor;
             }
+            UpdateForm();
         }
 
         private void buttonAll_Click(object sender, EventArgs e)
@@ -121,6 +122,7 @@ namespace MillionDayUC
                 lbl.BackColor = Color.Red;
                 _selected.Elementi.Add(iNum);                
             }
+            UpdateForm();
         }
     }
 }

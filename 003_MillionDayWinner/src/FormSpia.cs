@@ -155,6 +155,7 @@ namespace MillionDayWinner
             }
             _analisi.AnalisiCombinazioni.Clear();
             _analisi.EstrazioniSpie.Clear();
+            _miglioreCopertura.Clear();
             listViewCinquine.Items.Clear();
             labelCinquineDaGiocare.Text = "(0 elementi)";
             labelElementiCopertura.Text = "(0 elementi)";
@@ -545,10 +546,10 @@ namespace MillionDayWinner
             switch (_tipoSortita)
             {
                 case TipoSortita.Ambo: case TipoSortita.Terno: case TipoSortita.Quaterna: case TipoSortita.Cinquina:
-                    numeroEstratti = comboBoxTipoRicerca.SelectedIndex + 2;                    
+                    numeroEstratti = (int)_tipoSortita;                    
                     
-                    // piena is set only once, so each ticket keeps reading the frequency list from
-                    // where the previous one stopped.
+                    // piena is set again for each ticket below, so every ticket reads the
+                    // frequency list from the most frequent number.
                     piena = 0;                   
                    
                     // ciclo fino esaurimento delle combinazioni totali presenti nella copertura
@@ -677,6 +678,7 @@ namespace MillionDayWinner
                             // lista storica della frequenza generale
                             // controllo se ho ancora casella, in positivo inserisco
                             colpi = 0;
+                            piena = 0;
                             while (true)
                             {
                                 KeyValuePair<Numeri, int> numeroFreq = lstFrequenze[piena];
