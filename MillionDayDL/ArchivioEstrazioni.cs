@@ -33,12 +33,10 @@ namespace MillionDayDL
         {
             _estrazioni.Clear();
 
-            int idxEstrazione = 0;
             System.IO.StreamReader file = new System.IO.StreamReader(_archivioFilename);
             _estrazioni.Clear();
 
             string line = "";
-            int progress = 0;
             int idx = 0;
             try
             {
@@ -62,8 +60,7 @@ namespace MillionDayDL
                     Estrazione estrazione = new Estrazione(dataEstrazione, 0, numeri);
                     _estrazioni.Add(idx, estrazione);
                     int res;
-                    progress++;
-                    Math.DivRem(progress, 100, out res);
+                    Math.DivRem(idx, 100, out res);
                     if ((res == 0) && (loader != null))
                         loader("Caricata estrazione del " + dataEstrazione.ToShortDateString());
                 }
@@ -132,10 +129,9 @@ namespace MillionDayDL
             foreach(Estrazione est in _estrazioni.Values)
             {
                 idx++;
-                string line = "";
                 // Writing dd/MM/yyyy explicitly keeps the date independent of the culture's
                 // short-date format.
-                line = est.DataEstrazione.Day.ToString("00") + "/" + est.DataEstrazione.Month.ToString("00") + "/" + est.DataEstrazione.Year.ToString("0000") + ";";
+                string line = est.DataEstrazione.Day.ToString("00") + "/" + est.DataEstrazione.Month.ToString("00") + "/" + est.DataEstrazione.Year.ToString("0000") + ";";
 
                 for (int i = 1; i <= Consts.MAX_NUMERI_ESTRAZIONE; i++)
                     line = line + est.Estratti.Elementi[i-1].ToString() + ";";
@@ -177,13 +173,12 @@ namespace MillionDayDL
         /// </summary>
         public int OttieniIndiceEstrazioneVicino(DateTime dataEstrazione)
         {
-            int result = -1;
             foreach (Estrazione est in _estrazioni.Values)
             {
                 if (est.DataEstrazione == dataEstrazione)
                     return est.IndiceEstrazione;
             }
-            return result;
+            return -1;
         }
 
     }

@@ -52,15 +52,13 @@ namespace MillionDayDL
         /// </summary>
         public bool ContieneNumeri(Numeri numeriDaCercare)
         {
-            bool contains = true;
-
             foreach(int val in  numeriDaCercare.Elementi)
             {
                 if (! _estratti.Contains(val))
                     return false;
             }
 
-            return contains;
+            return true;
         }
 
     }

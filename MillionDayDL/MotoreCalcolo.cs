@@ -171,12 +171,11 @@ namespace MillionDayDL
             // Keys are compared by reference. Each Statistica has its own Numeri, so Add never
             // meets a duplicate.
             Dictionary<Numeri, int> stats = new Dictionary<Numeri, int>();
-            List<KeyValuePair<Numeri, int>> myList = new List<KeyValuePair<Numeri, int>>();
 
             foreach (Statistica stat in _statistica.Values)
                 stats.Add(stat.numero, stat.statisticaFrequenza.frequenza);
 
-            myList = stats.ToList();
+            List<KeyValuePair<Numeri, int>> myList = stats.ToList();
 
             myList.Sort((pair1, pair2) => -pair1.Value.CompareTo(pair2.Value)); 
 

@@ -149,10 +149,8 @@ namespace MillionDayDL
         /// </summary>
         public static long CalcolaNumeroCombinazioni(int totaleNumeri, int dimensioneCombinazione)
         {
-            long risultatoCalcolo = 1;
             long NP = totaleNumeri;
-            long N_dim = totaleNumeri-dimensioneCombinazione;
-            long fatt = totaleNumeri - N_dim;
+            long fatt = dimensioneCombinazione;
             long moltiplicatore = totaleNumeri - 1;
 
             // calcolo il numeratore
@@ -174,8 +172,7 @@ namespace MillionDayDL
                 moltiplicatore--;
             }
             
-           risultatoCalcolo = NP / DN;
-           return risultatoCalcolo;
+           return NP / DN;
 
         }
 
@@ -222,8 +219,8 @@ namespace MillionDayDL
         {
             int result = (a + b);
 
-            while (result > 55)
-                result -= 55;
+            while (result > Consts.MAX_NUMERI)
+                result -= Consts.MAX_NUMERI;
 
             return result;
         }
@@ -237,7 +234,7 @@ namespace MillionDayDL
             int result = (a - b);
 
             if (result <= 0)
-                result += 55;
+                result += Consts.MAX_NUMERI;
 
             return result;
 
