@@ -266,7 +266,7 @@ namespace MillionDayWinner
             this.listViewAnalisiCombinazioni.TabIndex = 8;
             this.listViewAnalisiCombinazioni.UseCompatibleStateImageBehavior = false;
             this.listViewAnalisiCombinazioni.View = System.Windows.Forms.View.Details;
-            this.listViewAnalisiCombinazioni.SelectedIndexChanged += new System.EventHandler(this.listViewAnalisiEstratti_SelectedIndexChanged);
+            this.listViewAnalisiCombinazioni.SelectedIndexChanged += new System.EventHandler(this.listViewAnalisiCombinazioni_SelectedIndexChanged);
             // 
             // columnHeader4
             // 

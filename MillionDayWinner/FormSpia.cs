@@ -332,7 +332,7 @@ namespace MillionDayWinner
             listViewAnalisiCombinazioni.Sort();
         }
 
-        private void listViewAnalisiEstratti_SelectedIndexChanged(object sender, EventArgs e)
+        private void listViewAnalisiCombinazioni_SelectedIndexChanged(object sender, EventArgs e)
         {
             listViewEsitiDettaglioEstratto.Items.Clear();
             listViewEsitiDettaglioEstratto.BeginUpdate();
@@ -357,7 +357,6 @@ namespace MillionDayWinner
         {
             Random rnd = new Random();
             int iterazione = 0;
-            List<Estrazione> estrazioniEliminare = new List<Estrazione>();
             List<Estrazione> estrazioneSpie = new List<Estrazione>();
             List<string> elementiCopertura = new List<string>();
             // The target is truncated by integer division. For example, 37 spy draws at 80% gives
@@ -379,9 +378,6 @@ namespace MillionDayWinner
 
             ListViewItem itemCurrCoverSize = new ListViewItem();
             itemCurrCoverSize.Text = "Elementi copertura: 0";
-
-            ListViewItem itemCurrCinquineCount = new ListViewItem();
-            itemCurrCinquineCount.Text = "Cinquine generate: 0";
 
             ListViewItem itemCurrComponenti = new ListViewItem();
             itemCurrComponenti.Text = "Elementi distinti della copertura : 0";
@@ -413,7 +409,6 @@ namespace MillionDayWinner
                 iterazione++;
                 itemTitolo.Text = "Iterazione: "+iterazione.ToString();
                 toolStripStatusLabel1.Text = "Ricerca copertura in corso...";
-                estrazioniEliminare.Clear();
                 elementiCopertura.Clear();
 
                 // randomizza le combinazioni
@@ -528,19 +523,16 @@ namespace MillionDayWinner
         {
             _cinquine.Clear();
 
-            List<string> elementiDuplicati = new List<string>();
-            
             // procedura in parallelo:
             // 01 - ottiene la lista delle frequenze per numero
             MotoreCalcolo elaborazione = new MotoreCalcolo(_archivio);
             elaborazione.CalcolaRitardiFrequenze(1, _archivio.Estrazioni.Count);
             List<KeyValuePair<Numeri, int>> lstFrequenze = elaborazione.OttieniFrequentiDalPiuAlto();
 
-            int colpi = 0;
+            int numeriAggiunti = 0;
             int numeriMancanti;
 
-            int piena=0;
-            int eleCoperturaRimasti = 0;
+            int idxFrequenza=0;
             int numeroEstratti = 0;
             
             switch (_tipoSortita)
@@ -548,9 +540,9 @@ namespace MillionDayWinner
                 case TipoSortita.Ambo: case TipoSortita.Terno: case TipoSortita.Quaterna: case TipoSortita.Cinquina:
                     numeroEstratti = (int)_tipoSortita;                    
                     
-                    // piena is set again for each ticket below, so every ticket reads the
-                    // frequency list from the most frequent number.
-                    piena = 0;                   
+                    // idxFrequenza is set again for each ticket below, so every ticket reads
+                    // the frequency list from the most frequent number.
+                    idxFrequenza = 0;                   
                    
                     // ciclo fino esaurimento delle combinazioni totali presenti nella copertura
                     // cioè quelle che non ho ancora combinato in cinquine                    
@@ -569,18 +561,18 @@ namespace MillionDayWinner
                     while (true)
                     {
                         // check any non empty element
-                        bool isElementEmpty = false;
-                        // isElementEmpty becomes true when at least one element still holds
+                        bool restanoElementi = false;
+                        // restanoElementi becomes true when at least one element still holds
                         // numbers. The outer loop ends once every element has been cleared.
                         foreach (Numeri elem in elementiCoperturaRimasti)
                         {
                             if (elem.Elementi.Count > 0)
                             {
-                                isElementEmpty = true;
+                                restanoElementi = true;
                                 break;
                             }
                         }
-                        if (!isElementEmpty)
+                        if (!restanoElementi)
                         {
                             break;
                         }
@@ -677,28 +669,27 @@ namespace MillionDayWinner
                             // a questo punto se ho ancora numeri da inserire lo faccio prendendo dalla
                             // lista storica della frequenza generale
                             // controllo se ho ancora casella, in positivo inserisco
-                            colpi = 0;
-                            piena = 0;
+                            numeriAggiunti = 0;
+                            idxFrequenza = 0;
                             while (true)
                             {
-                                KeyValuePair<Numeri, int> numeroFreq = lstFrequenze[piena];
+                                KeyValuePair<Numeri, int> numeroFreq = lstFrequenze[idxFrequenza];
                                 // The number is read from the first two characters of the
                                 // frequency key.
                                 string s = numeroFreq.Key.Key.Substring(0, 2);
                                 int numero = System.Convert.ToInt16(s);
                                 if (!combNumeri.Contains(numero))
                                 {
-                                    // Here colpi counts the numbers added to this ticket. It stops
-                                    // at numeriMancanti, and numbers already in the ticket are
-                                    // skipped.
-                                    colpi++;                                                                          
+                                    // The count stops at numeriMancanti, and numbers already in
+                                    // the ticket are skipped.
+                                    numeriAggiunti++;                                                                          
                                     combNumeri.Elementi.Add(numero);
-                                    if (colpi == numeriMancanti)
+                                    if (numeriAggiunti == numeriMancanti)
                                     {
                                         break;
                                     }
                                 }
-                                piena++;
+                                idxFrequenza++;
                             }
                         }
 
