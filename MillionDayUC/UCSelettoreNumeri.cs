@@ -105,7 +105,7 @@ namespace MillionDayUC
             foreach (Control ctrl in groupBox1.Controls)
             {
                 if (ctrl is Label)
-                    (ctrl as Label).BackColor = _bckColor;
+                    ctrl.BackColor = _bckColor;
             }
             UpdateForm();
         }
@@ -115,11 +115,10 @@ namespace MillionDayUC
             _selected.Elementi.Clear();
             foreach (Control ctrl in groupBox1.Controls)
             {
-                // Every child of groupBox1 is a number label, so the cast and parse hold;
+                // Every child of groupBox1 is a number label, so the parse holds;
                 // _maxToSelect is not checked here.
-                Label lbl = ctrl as Label;
-                int iNum = Convert.ToInt16(lbl.Text);
-                lbl.BackColor = Color.Red;
+                int iNum = Convert.ToInt16(ctrl.Text);
+                ctrl.BackColor = Color.Red;
                 _selected.Elementi.Add(iNum);                
             }
             UpdateForm();
