@@ -539,10 +539,6 @@ namespace MillionDayWinner
             {
                 case TipoSortita.Ambo: case TipoSortita.Terno: case TipoSortita.Quaterna: case TipoSortita.Cinquina:
                     numeroEstratti = (int)_tipoSortita;                    
-                    
-                    // idxFrequenza is set again for each ticket below, so every ticket reads
-                    // the frequency list from the most frequent number.
-                    idxFrequenza = 0;                   
                    
                     // ciclo fino esaurimento delle combinazioni totali presenti nella copertura
                     // cioè quelle che non ho ancora combinato in cinquine                    
